@@ -1,0 +1,18 @@
+namespace DaylightSimulation
+{
+    public class IsDaylightSystemProperty : SceneExplorer.INodePropertyDescriptor<bool>
+    {
+        public override bool IsReadOnly
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public IsDaylightSystemProperty()
+            : base("IsDaylightSystem")
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace DaylightSimulation
+{
+    public class IsObjectRenderableProperty : SceneExplorer.INodePropertyDescriptor<bool>
+    {
+        public override bool IsReadOnly
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public IsObjectRenderableProperty() : base(GetName())
+        {
+        }
+
+        public static string GetName()
+        {
+            return "Is Object Renderable";
+        }
+    }
+}
