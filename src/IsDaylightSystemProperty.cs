@@ -14,5 +14,10 @@ namespace DaylightSimulation
             : base("IsDaylightSystem")
         {
         }
+
+        public override bool GetValue(Autodesk.Max.IINode node)
+        {
+            return node.Object.ClassName == "Daylight";
+        }
     }
 }

@@ -7,6 +7,9 @@ namespace DaylightSimulation
 {
     public partial class IsInvalidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
+        static readonly string sName;
+        IsValidDaylightSimulationLightTypeProperty mValidProperty = new IsValidDaylightSimulationLightTypeProperty();
+
         public override bool IsReadOnly
         {
             get
@@ -20,9 +23,20 @@ namespace DaylightSimulation
             sName = "Is Invalid Daylight Simulation Light Type";
         }
 
+        public IsInvalidDaylightSimulationLightTypeProperty()
+            : base(GetName())
+        {
+        }
+
         public static string GetName()
         {
             return sName;
+        }
+
+        public override bool GetValue(IINode node)
+        {
+            return IsValidDaylightSimulationLightTypeProperty.IsLight(node.Object)
+                && !mValidProperty.IsValidForDaylightSimulation(node.Object);
         }
 
     }

@@ -20,5 +20,10 @@ namespace DaylightSimulation
         {
             return "Is Object Renderable";
         }
+
+        public override bool GetValue(Autodesk.Max.IINode node)
+        {
+            return node.Renderable && node.Object.SuperClass == Autodesk.Max.SClass.GeomObject;
+        }
     }
 }

@@ -7,6 +7,8 @@ namespace DaylightSimulation
 {
     public partial class IsValidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
+        static readonly string sName;
+
         public override bool IsReadOnly
         {
             get
@@ -35,6 +37,26 @@ namespace DaylightSimulation
             return IsLight(@object)
                 && (IsLightscapeLight(@object)
                 || IsMentalRaySkyPortal(@object));
+        }
+
+        internal static bool IsLight(IObject @object)
+        {
+            return @object.SuperClass == SClass.Light;
+        }
+
+        static bool IsLightscapeLight(IObject @object)
+        {
+            return @object.ClassName == "Target Light" || @object.ClassName == "Free Light";
+        }
+
+        static bool IsMentalRaySkyPortal(IObject @object)
+        {
+            return @object.ClassName == "mr Sky Portal";
+        }
+
+        public override bool GetValue(IINode node)
+        {
+            return IsValidForDaylightSimulation(node.Object);
         }
 
     }

@@ -4,6 +4,10 @@ namespace DaylightSimulation
 {
     public partial class RaytracedShadowsProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
+        static readonly int kRaytracedShadows;
+        static readonly int kShadowMap;
+        static readonly string sName;
+
         public override bool IsReadOnly
         {
             get
@@ -27,6 +31,12 @@ namespace DaylightSimulation
         public static string GetName()
         {
             return sName;
+        }
+
+        public override bool GetValue(IINode node)
+        {
+            return IsValidDaylightSimulationLightTypeProperty.IsLight(node.Object)
+                && node.Object.ShadowType == kRaytracedShadows;
         }
     }
 }
