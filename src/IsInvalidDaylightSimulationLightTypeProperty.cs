@@ -1,7 +1,6 @@
 using System;
 
 using Autodesk.Max;
-using IObject = Autodesk.Max.IObject;
 
 namespace DaylightSimulation
 {
