@@ -4,7 +4,7 @@ using Autodesk.Max;
 
 namespace DaylightSimulation
 {
-    public partial class IsInvalidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
+    public class IsInvalidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
         static readonly string sName;
         IsValidDaylightSimulationLightTypeProperty mValidProperty = new IsValidDaylightSimulationLightTypeProperty();

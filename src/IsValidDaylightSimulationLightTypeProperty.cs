@@ -4,7 +4,7 @@ using Autodesk.Max;
 
 namespace DaylightSimulation
 {
-    public partial class IsValidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
+    public class IsValidDaylightSimulationLightTypeProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
         static readonly string sName;
 

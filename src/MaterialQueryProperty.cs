@@ -40,7 +40,7 @@ namespace DaylightSimulation
         }
     }
 
-    public partial class HasProteinMaterialProperty : MaterialQueryProperty
+    public class HasProteinMaterialProperty : MaterialQueryProperty
     {
         static readonly System.Text.RegularExpressions.Regex kProteinMaterialPattern;
 
@@ -60,7 +60,7 @@ namespace DaylightSimulation
         }
     }
 
-    public partial class HasValidCompositeMaterialProperty : MaterialQueryProperty
+    public class HasValidCompositeMaterialProperty : MaterialQueryProperty
     {
         List<MaterialQueryProperty> mQueriesList;
 

@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace DaylightSimulation
 {
-    public partial class RaytracedShadowsProperty : SceneExplorer.INodePropertyDescriptor<bool>
+    public class RaytracedShadowsProperty : SceneExplorer.INodePropertyDescriptor<bool>
     {
         static readonly int kRaytracedShadows;
         static readonly int kShadowMap;
